@@ -12,9 +12,11 @@ using System.Runtime.CompilerServices;
 
 namespace Trailbreaker
 {
+    [BepInPlugin("Trailbreaker.Time", "Time", "1.0.0")]
     public partial class Time : BaseUnityPlugin
     {
         public float time;
+        bool isrunning;
         public Time()
         {
             time = 1f;
@@ -56,7 +58,7 @@ namespace Trailbreaker
                 {
                     // The old modifier goes first, so only the new value stays under this key.
                     TimeUtils.RemoveTimeScaleMod("EpicTimeFreeze");
-                    if(time>0.1) 
+                    if(time>0.1f) 
                     
                     { time = time - 0.1f; }
                     TimeUtils.AddTimeScaleMod("EpicTimeFreeze", time, TimeScaleMod.DurationType2.Seconds);
